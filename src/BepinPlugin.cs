@@ -20,7 +20,7 @@ namespace UncappedTurretStats
             // Use base.Logger if you want your log message to show the BepinPlugin name!
             Log = base.Logger;
             // Applies every HarmonyPatch class in this assembly, including ModifierPatch.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), MyPluginInfo.PLUGIN_NAME);
+            new Harmony(MyPluginInfo.PLUGIN_NAME).PatchAll(Assembly.GetExecutingAssembly());
             Logger.LogInfo($"Plugin {MyPluginInfo.PLUGIN_NAME} is loaded!");
 
         }
